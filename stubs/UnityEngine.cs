@@ -42,7 +42,7 @@ public class Transform
 
 public class Component
 {
-    static readonly List<Component> scene = new();
+    static readonly List<Component> scene = [];
     public Transform transform = new();
     bool started;
 
@@ -50,7 +50,7 @@ public class Component
 
     public T GetComponent<T>() => scene.OfType<T>().FirstOrDefault();
 
-    // The engine's frame loop: Start once before a component's first Update, then Update.
+    // As the engine does, each frame: Start before a component's first Update.
     public static void Play(float deltaTime, int frames)
     {
         Time.deltaTime = deltaTime;
