@@ -20,14 +20,15 @@ public class GameTests
     {
         var agent = new NavMeshAgent();
         var animator = new Animator();
-        var player = new Transform { position = new(5, 0, 0) };
+        var player = new Transform();
         new OtherApeFollow { player = player };
-        Component.Play(0.1f, 1);
+        foreach (var x in new[] { 5, 1, 5 })
+        {
+            player.position.X = x;
+            Component.Play(0.1f, 1);
+            Assert.Equal(x > 2, animator.bools["run"]);
+            Assert.Equal(x < 2, agent.isStopped);
+        }
         Assert.Equal(player.position, agent.destination);
-        Assert.True(animator.bools["run"]);
-        player.position.X = 1;
-        Component.Play(0.1f, 1);
-        Assert.True(agent.isStopped);
-        Assert.False(animator.bools["run"]);
     }
 }
