@@ -21,13 +21,13 @@ public class GameTests
         var agent = new NavMeshAgent();
         var animator = new Animator();
         var player = new Transform();
-        new OtherApeFollow { player = player };
+        var ape = new OtherApeFollow { player = player };
         foreach (var x in new[] { 5, 1, 5 })
         {
             player.position.X = x;
             Component.Play(0.1f, 1);
-            Assert.Equal(x > 2, animator.bools["run"]);
-            Assert.Equal(x < 2, agent.isStopped);
+            Assert.Equal(x > ape.minRange, animator.bools["run"]);
+            Assert.Equal(x < ape.minRange, agent.isStopped);
         }
         Assert.Equal(player.position, agent.destination);
     }
